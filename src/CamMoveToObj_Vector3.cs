@@ -1,0 +1,38 @@
+using Behaviac.Design.Attributes;
+namespace XMLPluginBehaviac
+{
+	/// <summary>
+	/// Its own vector type, used by m_vec3LocalPos and m_vec3Rotation.
+	/// </summary>
+	[Behaviac.Design.ClassDescAttribute(true, false)]
+	public class CamMoveToObj_Vector3
+	{
+		private float _x;
+		private float _y;
+		private float _z;
+		
+		//---"x"
+		[DesignerFloat("x", "x", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
+		public float x
+		{
+			get;
+			set;
+		}
+		
+		//---"y"
+		[DesignerFloat("y", "y", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
+		public float y
+		{
+			get;
+			set;
+		}
+		
+		//---"z"
+		[DesignerFloat("z", "z", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
+		public float z
+		{
+			get;
+			set;
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using Behaviac.Design.Attributes;
+
+namespace XMLPluginBehaviac {
+    /// <summary>
+    /// Three float components used as Euler angles by the rotation parameters; no unit or range is
+    /// enforced here.
+    /// </summary>
+    [Behaviac.Design.ClassDescAttribute(true, false)]
+    public class RotateShoot_Vector3 {
+        private float _x = (float)(0.00);
+        private float _y = (float)(0.00);
+        private float _z = (float)(0.00);
+        
+        /// <summary>
+        /// Order indices 0, 1 and 2 keep the components displayed as x, y, z.
+        /// </summary>
+        [DesignerFloat("x", "x", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public float x {
+            get; set;
+        }
+        [DesignerFloat("y", "y", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public float y {
+            get; set;
+        }
+        [DesignerFloat("z", "z", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public float z {
+            get; set;
+        }
+    }
+}

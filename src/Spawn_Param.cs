@@ -1,0 +1,58 @@
+using Behaviac.Design.Attributes;
+using System.Collections.Generic;
+
+namespace XMLPluginBehaviac {
+    /// <summary>
+    /// Parameter set for running actions together. It has the same shape as Sequence_Param, and
+    /// only the class name tells the two apart.
+    /// </summary>
+    [Behaviac.Design.ClassDescAttribute(true, false)]
+    public class Spawn_Param {
+        private System.Collections.Generic.List<uint> _listActionId = new System.Collections.Generic.List<uint>();
+        private string _strName = "";
+        private bool _bSyncGoOn = false;
+        private uint _unParamVersion = (uint)(0);
+        private uint _unAffectObjId = (uint)(0);
+        private System.Collections.Generic.List<uint> _unAffectObjIds = null;
+        
+        /// <summary>
+        /// Ids are stored in entry order and duplicates are not rejected here.
+        /// </summary>
+        [DesignerStruct("listActionId", "listActionId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public System.Collections.Generic.List<uint> listActionId {
+            get; set;
+        }
+        /// <summary>
+        /// The shared trailing block starts at order 1, as in Sequence_Param.
+        /// </summary>
+        [DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public string strName {
+            get; set;
+        }
+        [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public bool bSyncGoOn {
+            get; set;
+        }
+        /// <summary>
+        /// Unsigned; the range is 0 to 4294967295.
+        /// </summary>
+        [DesignerInteger("unParamVersion", "unParamVersion", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public uint unParamVersion {
+            get; set;
+        }
+        /// <summary>
+        /// The single-id form of the target.
+        /// </summary>
+        [DesignerInteger("unAffectObjId", "unAffectObjId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public uint unAffectObjId {
+            get; set;
+        }
+        /// <summary>
+        /// Tagged as a struct so the list is edited as one compound value.
+        /// </summary>
+        [DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
+        public System.Collections.Generic.List<uint> unAffectObjIds {
+            get; set;
+        }
+    }
+}
