@@ -602,7 +602,7 @@ namespace XMLPluginBehaviac
         /// The axis enum NewRotate_RotateAxis is declared outside this file. The attribute on
         /// rotateAxis passes an empty string as its last argument.
         /// </summary>
-        private NewRotate_RotateAxis _rotateAxis = NewRotate_RotateAxis.NewRotate_RotateAxis_YAxis; //init the value
+        private NewRotate_RotateAxis _rotateAxis = NewRotate_RotateAxis.Y; //init the value
         private string _strName = "";
         private bool _bSyncGoOn = false;
         private uint _unParamVersion = 0;

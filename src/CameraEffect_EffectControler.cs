@@ -24,7 +24,7 @@ namespace XMLPluginBehaviac
         private CameraEffect_Bloom _m_pcBloom;
 
 		
-        private CameraEffect_BloomAndFlares _m_pcBloomAndFlares;
+        private CameraFilter_BloomAndFlares _m_pcBloomAndFlares;
 
 		
         private CameraEffect_VignetteAndChromaticAberration _m_pcVigAndChro;
@@ -33,7 +33,7 @@ namespace XMLPluginBehaviac
         private CameraEffect_ColorCorrectionCurves _m_pcColorCorrectionCurve;
 
 		
-        private CameraEffect_PostProcessingBehaviour _m_pcPostProcessingBehaviour;
+        private CameraFilter_PostProcessingBehaviour _m_pcPostProcessingBehaviour;
 
 		
         private CameraEffect_NoiseAndScratches _m_pcNoiseAndScratches;
@@ -107,7 +107,7 @@ namespace XMLPluginBehaviac
         #region m_pcBloomAndFlares property
 
         [DesignerStruct("m_pcBloomAndFlares", "m_pcBloomAndFlares", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
-        public CameraEffect_BloomAndFlares m_pcBloomAndFlares
+        public CameraFilter_BloomAndFlares m_pcBloomAndFlares
         {
             get;
             set;
@@ -140,7 +140,7 @@ namespace XMLPluginBehaviac
         #region m_pcPostProcessingBehaviour property
 
         [DesignerStruct("m_pcPostProcessingBehaviour", "m_pcPostProcessingBehaviour", "Property", DesignerProperty.DisplayMode.NoDisplay, 5, DesignerProperty.DesignerFlags.NoFlags)]
-        public CameraEffect_PostProcessingBehaviour m_pcPostProcessingBehaviour
+        public CameraFilter_PostProcessingBehaviour m_pcPostProcessingBehaviour
         {
             get;
             set;

@@ -16,7 +16,7 @@ namespace XMLPluginBehaviac {
         private SayWordsNew_EFFECT _m_enEffectType = SayWordsNew_EFFECT.FADE;
         private bool _m_bShowForever = false;
         private float _m_fShowTime = (float)(0);
-        private SayWordsNew_FontClass _m_fontClass = SayWordsNew_FontClass.CLASS_JJXqiuxixiangguanzhongsha;
+        private SayWordsNew_FontClass _m_fontClass = new SayWordsNew_FontClass();
         private string _strName = "";
         private bool _bSyncGoOn = false;
         private uint _unParamVersion = (uint)(0);
@@ -77,8 +77,8 @@ namespace XMLPluginBehaviac {
             get; set;
         }
         /// <summary>
-        /// An enum tagged with DesignerStruct rather than DesignerEnum, unlike m_enEffectType
-        /// above.
+        /// The font struct, tagged with DesignerStruct like the vectors above; its field starts as
+        /// a new instance.
         /// </summary>
         [DesignerStruct("m_fontClass", "m_fontClass", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public SayWordsNew_FontClass m_fontClass {

@@ -8,7 +8,7 @@ namespace XMLPluginBehaviac {
     /// </summary>
     [Behaviac.Design.ClassDescAttribute(true, false)]
     public class ShowModel_Param {
-        private ShowModel_ObserveType _m_eType = ShowModel_ObserveType.ORBITAL;
+        private ShowModel_ObserveType _m_eType = ShowModel_ObserveType.In360;
         private float _m_fObserveTime = (float)(0);
         private bool _m_bLoop = false;
         private string _m_sAdvancedConfiguration = "";
@@ -19,8 +19,8 @@ namespace XMLPluginBehaviac {
         private System.Collections.Generic.List<uint> _unAffectObjIds = null;
         
         /// <summary>
-        /// The empty last argument passes no extra enum filter. The field initialiser names ORBITAL
-        /// as a member of this enum.
+        /// The empty last argument passes no extra enum filter. The field initialiser names In360,
+        /// the enum's default.
         /// </summary>
         [DesignerEnum("m_eType", "m_eType", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags, "")]
         public ShowModel_ObserveType m_eType {

@@ -31,8 +31,7 @@ namespace XMLPluginBehaviac
 		[DesignerInteger("Layer", "Layer", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
 		public System.Int32 Layer { get; set ; }
 	}
-	[ClassDescAttribute(true, false)]
-	public class ChangeScene_Param
+	public partial class ChangeScene_Param
 	{
 		/// <summary>
 		/// The fields of this class are not the storage for the properties below. Each
@@ -40,11 +39,6 @@ namespace XMLPluginBehaviac
 		/// </summary>
 		private XMLPluginBehaviac.ChangeScene_SceneType _type;
 		private bool _bEnableLoadScene;
-		private System.String _strName;
-		private System.Boolean _bSyncGoOn;
-		private System.UInt32 _unParamVersion;
-		private System.UInt32 _unAffectObjId;
-		private System.Collections.Generic.List<System.UInt32> _unAffectObjIds;
 	
 	
 		/// <summary>
@@ -55,25 +49,6 @@ namespace XMLPluginBehaviac
 	
 		[DesignerBoolean("bEnableLoadScene", "bEnableLoadScene", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
 		public System.Boolean bEnableLoadScene { get; set ; }
-	
-		[DesignerString("strName", "strName", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
-		public System.String strName { get; set ; }
-	
-		[DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags)]
-		public System.Boolean bSyncGoOn { get; set ; }
-	
-		[DesignerInteger("unParamVersion", "unParamVersion", "Property", DesignerProperty.DisplayMode.NoDisplay, 4, DesignerProperty.DesignerFlags.NoFlags)]
-		public System.UInt32 unParamVersion { get; set ; }
-	
-		[DesignerInteger("unAffectObjId", "unAffectObjId", "Property", DesignerProperty.DisplayMode.NoDisplay, 5, DesignerProperty.DesignerFlags.NoFlags)]
-		public System.UInt32 unAffectObjId { get; set ; }
-	
-		/// <summary>
-		/// A list property starts as null, not as an empty list. Code reading it must handle null
-		/// as well as an empty list.
-		/// </summary>
-		[DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", DesignerProperty.DisplayMode.NoDisplay, 6, DesignerProperty.DesignerFlags.NoFlags)]
-		public System.Collections.Generic.List<System.UInt32> unAffectObjIds { get; set ; }
 	}
 	/// <summary>
 	/// Shared tail layout: strName, bSyncGoOn, unParamVersion, unAffectObjId and unAffectObjIds
@@ -380,6 +355,13 @@ namespace XMLPluginBehaviac
 		public System.Collections.Generic.List<XMLPluginBehaviac.LocationTransform_PointData> m_listPointData { get; set ; }
 	}
 	/// <summary>
+	/// No file names a member of this point, so it has none.
+	/// </summary>
+	[ClassDescAttribute(true, false)]
+	public class LocationTransform_LinearMovePoint
+	{
+	}
+	/// <summary>
 	/// listPinkInfo at order 0 holds NoticeBoard1_NoticeBoard1InfoStruct entries, each carrying its
 	/// own 13 settings.
 	/// </summary>
@@ -499,6 +481,13 @@ namespace XMLPluginBehaviac
 	
 		[DesignerStruct("SPinkCityInfo", "SPinkCityInfo", "Property", DesignerProperty.DisplayMode.NoDisplay, 12, DesignerProperty.DesignerFlags.NoFlags)]
 		public XMLPluginBehaviac.NoticeBoard1_NoticeBoard1CityInfo SPinkCityInfo { get; set ; }
+	}
+	/// <summary>
+	/// No file names a member of this font, so it has none.
+	/// </summary>
+	[ClassDescAttribute(true, false)]
+	public class NoticeBoard1_FontClass
+	{
 	}
 	[ClassDescAttribute(true, false)]
 	public class NoticeBoard1_NoticeBoard1CCodeInfo
@@ -978,7 +967,7 @@ namespace XMLPluginBehaviac
 		public System.Single hiBand { get; set ; }
 	}
 	/// <summary>
-	/// The editor list for this class starts at order 1, with m_shootTarget.
+	/// The editor list for this class starts at order 0, with m_pcShootTargetData.
 	/// </summary>
 	[ClassDescAttribute(true, false)]
 	public class SurroundShoot_Param
@@ -1001,6 +990,9 @@ namespace XMLPluginBehaviac
 		private System.UInt32 _unAffectObjId;
 		private System.Collections.Generic.List<System.UInt32> _unAffectObjIds;
 	
+	
+		[DesignerStruct("m_pcShootTargetData", "m_pcShootTargetData", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
+		public XMLPluginBehaviac.SurroundShoot_DataSavingClass m_pcShootTargetData { get; set ; }
 	
 		[DesignerString("m_shootTarget", "m_shootTarget", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
 		public System.String m_shootTarget { get; set ; }

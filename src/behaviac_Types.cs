@@ -4,6 +4,58 @@
 namespace XMLPluginBehaviac
 {
     /// <summary>
+    /// No file names the members of this enum or of the LocationTransform and NoticeBoard
+    /// enums below, so each declares its type and none of its members.
+    /// </summary>
+    [Behaviac.Design.EnumDesc("ChangeScene::SceneType", "SceneType", "SceneType")]
+    public enum ChangeScene_SceneType
+    {
+    };
+    [Behaviac.Design.EnumDesc("LocationTransform::ChangeType", "ChangeType", "ChangeType")]
+    public enum LocationTransform_ChangeType
+    {
+    };
+    [Behaviac.Design.EnumDesc("LocationTransform::MoveState", "MoveState", "MoveState")]
+    public enum LocationTransform_MoveState
+    {
+    };
+    [Behaviac.Design.EnumDesc("LocationTransform::PointMoveType", "PointMoveType", "PointMoveType")]
+    public enum LocationTransform_PointMoveType
+    {
+    };
+    [Behaviac.Design.EnumDesc("LocationTransform::RotateDir", "RotateDir", "RotateDir")]
+    public enum LocationTransform_RotateDir
+    {
+    };
+    [Behaviac.Design.EnumDesc("NoticeBoard1::AUTOMATIC_POP", "AUTOMATIC_POP", "AUTOMATIC_POP")]
+    public enum NoticeBoard1_AUTOMATIC_POP
+    {
+    };
+    [Behaviac.Design.EnumDesc("NoticeBoard1::CONTROL_TYPE", "CONTROL_TYPE", "CONTROL_TYPE")]
+    public enum NoticeBoard1_CONTROL_TYPE
+    {
+    };
+    [Behaviac.Design.EnumDesc("NoticeBoard1::EDITTYPE", "EDITTYPE", "EDITTYPE")]
+    public enum NoticeBoard1_EDITTYPE
+    {
+    };
+    [Behaviac.Design.EnumDesc("NoticeBoard1::NOTICEBOARD_TYPE", "NOTICEBOARD_TYPE", "NOTICEBOARD_TYPE")]
+    public enum NoticeBoard1_NOTICEBOARD_TYPE
+    {
+    };
+    [Behaviac.Design.EnumDesc("NoticeBoard1::NoticeBoard1CondType", "NoticeBoard1CondType", "NoticeBoard1CondType")]
+    public enum NoticeBoard1_NoticeBoard1CondType
+    {
+    };
+    [Behaviac.Design.EnumDesc("NoticeBoard2::NoticeBoard2Type", "NoticeBoard2Type", "NoticeBoard2Type")]
+    public enum NoticeBoard2_NoticeBoard2Type
+    {
+    };
+    [Behaviac.Design.EnumDesc("NoticeBoard2::ShowPanelState", "ShowPanelState", "ShowPanelState")]
+    public enum NoticeBoard2_ShowPanelState
+    {
+    };
+    /// <summary>
     /// The first EnumDesc argument is the native "Class::Enum" name that this type stands for. The
     /// other two are the display name and description the designer shows, which here simply repeat
     /// the short name.
@@ -97,6 +149,8 @@ namespace XMLPluginBehaviac
         Simultaneous = 0,
         [Behaviac.Design.EnumMemberDesc("OneByOne", "OneByOne", "OneByOne")]
         OneByOne = 1,
+        [Behaviac.Design.EnumMemberDesc("RESTORE_DISASSEMBLYEFFECT_NUM", "RESTORE_DISASSEMBLYEFFECT_NUM", "RESTORE_DISASSEMBLYEFFECT_NUM")]
+        RESTORE_DISASSEMBLYEFFECT_NUM = 2,
     };
     /// <summary>
     /// All at 0 is the default restore type when the field has not been assigned.
@@ -110,6 +164,8 @@ namespace XMLPluginBehaviac
         Part = 1,
         [Behaviac.Design.EnumMemberDesc("Level", "Level", "Level")]
         Level = 2,
+        [Behaviac.Design.EnumMemberDesc("RESTORE_DISASSEMBLYTYPE_NUM", "RESTORE_DISASSEMBLYTYPE_NUM", "RESTORE_DISASSEMBLYTYPE_NUM")]
+        RESTORE_DISASSEMBLYTYPE_NUM = 3,
     };
     /// <summary>
     /// RotateAroundAnything, RotateAroundObject and Rotate each get their own RotateAxis with X, Y
@@ -208,6 +264,8 @@ namespace XMLPluginBehaviac
         WipeOut = 1,
         [Behaviac.Design.EnumMemberDesc("CircleOut", "CircleOut", "CircleOut")]
         CircleOut = 2,
+        [Behaviac.Design.EnumMemberDesc("OBJ_TRANSPARENT_EFFECT_NUM", "OBJ_TRANSPARENT_EFFECT_NUM", "OBJ_TRANSPARENT_EFFECT_NUM")]
+        OBJ_TRANSPARENT_EFFECT_NUM = 3,
     };
     /// <summary>
     /// Levels count from zero, so the value is one less than the ordinal in the name. ThirdLevel is
@@ -232,6 +290,8 @@ namespace XMLPluginBehaviac
         SeventhLevel = 6,
         [Behaviac.Design.EnumMemberDesc("EighthLevel", "EighthLevel", "EighthLevel")]
         EighthLevel = 7,
+        [Behaviac.Design.EnumMemberDesc("OBJ_TRANSPARENT_NUM", "OBJ_TRANSPARENT_NUM", "OBJ_TRANSPARENT_NUM")]
+        OBJ_TRANSPARENT_NUM = 8,
     };
     /// <summary>
     /// In360 at 0 is the default observe type.
@@ -293,6 +353,8 @@ namespace XMLPluginBehaviac
         WipeIn = 1,
         [Behaviac.Design.EnumMemberDesc("CircleIn", "CircleIn", "CircleIn")]
         CircleIn = 2,
+        [Behaviac.Design.EnumMemberDesc("OBJ_STOPTRANSPARENT_EFFECT_NUM", "OBJ_STOPTRANSPARENT_EFFECT_NUM", "OBJ_STOPTRANSPARENT_EFFECT_NUM")]
+        OBJ_STOPTRANSPARENT_EFFECT_NUM = 3,
     };
     [Behaviac.Design.EnumDesc("Tagged::ALIGN", "ALIGN", "ALIGN")]
     public enum Tagged_ALIGN
@@ -365,6 +427,8 @@ namespace XMLPluginBehaviac
         AddTime = 1,
         [Behaviac.Design.EnumMemberDesc("ReduceTime", "ReduceTime", "ReduceTime")]
         ReduceTime = 2,
+        [Behaviac.Design.EnumMemberDesc("TIMER_SETTIME_NUM", "TIMER_SETTIME_NUM", "TIMER_SETTIME_NUM")]
+        TIMER_SETTIME_NUM = 3,
     };
     /// <summary>
     /// Every member has an explicit value, so reordering lines does not renumber them. Changing a
@@ -546,8 +610,39 @@ namespace XMLPluginBehaviac
         [Behaviac.Design.EnumMemberDesc("None", "None", "None")]
         None = 3,
     };
+    /// <summary>
+    /// The status that every agent method returns, named in MethodDesc as
+    /// XMLPluginBehaviac.behaviac_EBTStatus.
+    /// </summary>
+    [Behaviac.Design.EnumDesc("behaviac::EBTStatus", "EBTStatus", "EBTStatus")]
+    public enum behaviac_EBTStatus
+    {
+        [Behaviac.Design.EnumMemberDesc("BT_INVALID", "BT_INVALID", "BT_INVALID")]
+        BT_INVALID = 0,
+        [Behaviac.Design.EnumMemberDesc("BT_SUCCESS", "BT_SUCCESS", "BT_SUCCESS")]
+        BT_SUCCESS = 1,
+        [Behaviac.Design.EnumMemberDesc("BT_FAILURE", "BT_FAILURE", "BT_FAILURE")]
+        BT_FAILURE = 2,
+        [Behaviac.Design.EnumMemberDesc("BT_RUNNING", "BT_RUNNING", "BT_RUNNING")]
+        BT_RUNNING = 3,
+    };
 
 
+    /// <summary>
+    /// The base that both agents below derive from and name as behaviac::Agent. It has no base of
+    /// its own.
+    /// </summary>
+    [Behaviac.Design.ClassDesc("behaviac::Agent", "", "", true, true, false, "behaviac::Agent", "behaviac::Agent", true, false, "")]
+    public class behaviac_Agent
+    {
+    }
+    /// <summary>
+    /// The type of ExecuteNode's objInfo parameter.
+    /// </summary>
+    [Behaviac.Design.ClassDescAttribute(true, false)]
+    public class System_Object
+    {
+    }
     /// <summary>
     /// The base named in ClassDesc, behaviac::Agent, corresponds to the C# base class
     /// behaviac_Agent. The native name comes both first and again as the display and description
