@@ -15,17 +15,11 @@ namespace Behaviac.Design
         {
             ClassFullname = classFullname;
             BaseClassFullname = baseClassFullname;
-            DisplayName = displayName;
-            Description = description;
         }
 
         public string ClassFullname { get; }
 
         public string BaseClassFullname { get; }
-
-        public string DisplayName { get; }
-
-        public string Description { get; }
     }
 
     public class EnumDescAttribute : Attribute
@@ -33,15 +27,9 @@ namespace Behaviac.Design
         public EnumDescAttribute(string enumFullname, string displayName, string description)
         {
             EnumFullname = enumFullname;
-            DisplayName = displayName;
-            Description = description;
         }
 
         public string EnumFullname { get; }
-
-        public string DisplayName { get; }
-
-        public string Description { get; }
     }
 
     public class EnumMemberDescAttribute : Attribute
