@@ -1,6 +1,6 @@
 // Stand-in for the behaviac designer's attribute library, which no registry serves: the
 // descriptions that the plug-in puts on its agents, methods, parameters and enums, written from
-// the plug-in's own calls. Each keeps the constructor values that the designer stand-in reads.
+// the plug-in's own calls. Each keeps the constructor values that the designer stand-in and the tests read.
 using System;
 
 namespace Behaviac.Design
