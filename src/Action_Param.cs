@@ -44,13 +44,13 @@ namespace XMLPluginBehaviac
         /// 特效名称
         /// </summary>
         [DesignerStringAttribute("m_strEffect", "m_strEffect", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string m_strEffect { get; set; }
+        public string m_strEffect { get { return _m_strEffect; } set { _m_strEffect = value; } }
 
         /// <summary>
         /// 播放次数
         /// </summary>
         [DesignerIntegerAttribute("playTimes", "playTimes", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public int playTimes { get; set; }
+        public int playTimes { get { return _playTimes; } set { _playTimes = value; } }
 
         /// <summary>
         /// 相对/绝对定位播放
@@ -62,13 +62,13 @@ namespace XMLPluginBehaviac
         /// 位置偏移
         /// </summary>
         [DesignerStructAttribute("position", "position", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public PlayEffect_Vector3 position { get; set; }
+        public PlayEffect_Vector3 position { get { return _position; } set { _position = value; } }
 
         /// <summary>
         /// 旋转角度
         /// </summary>
         [DesignerStructAttribute("rotation", "rotation", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public PlayEffect_Vector3 rotation { get; set; }
+        public PlayEffect_Vector3 rotation { get { return _rotation; } set { _rotation = value; } }
 
         /// <summary>
         /// 每次播放特效的间隔
@@ -80,7 +80,7 @@ namespace XMLPluginBehaviac
         /// 特效名称
         /// </summary>
         [DesignerStringAttribute("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string strName { get; set; }
+        public string strName { get { return _strName; } set { _strName = value; } }
 
         /// <summary>
         /// 设置是否同步执行
@@ -104,7 +104,7 @@ namespace XMLPluginBehaviac
         /// 作用的对象id列表
         /// </summary>
         [DesignerStructAttribute("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 10, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public List<uint> unAffectObjIds { get; set; }
+        public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
     }
     /// <summary>
     /// Three-float struct used only by PlayEffect_Param. It has the same member names and order
@@ -156,7 +156,7 @@ namespace XMLPluginBehaviac
         /// 播放名称
         /// </summary>
         [DesignerStringAttribute("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string strName { get; set; }
+        public string strName { get { return _strName; } set { _strName = value; } }
 
         /// <summary>
         /// 设置是否同步执行
@@ -180,7 +180,7 @@ namespace XMLPluginBehaviac
         /// 作用的对象id列表
         /// </summary>
         [DesignerStructAttribute("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public List<uint> unAffectObjIds { get; set; }
+        public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
     }
     /// <summary>
     /// Parameter set for playing a sound, with optional fade-in, fade-out and looping. Properties
@@ -218,7 +218,7 @@ namespace XMLPluginBehaviac
         /// 声音id
         /// </summary>
         [DesignerStructAttribute("m_resSoundId", "m_resSoundId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public PlaySound_ResId m_resSoundId { get; set; }
+        public PlaySound_ResId m_resSoundId { get { return _m_resSoundId; } set { _m_resSoundId = value; } }
 
         /// <summary>
         /// 渐大
@@ -254,13 +254,13 @@ namespace XMLPluginBehaviac
         /// 播放次数
         /// </summary>
         [DesignerIntegerAttribute("m_nTimes", "m_nTimes", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public int m_nTimes { get; set; }
+        public int m_nTimes { get { return _m_nTimes; } set { _m_nTimes = value; } }
 
         /// <summary>
         /// 播放音效名称
         /// </summary>
         [DesignerStringAttribute("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 7, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string strName { get; set; }
+        public string strName { get { return _strName; } set { _strName = value; } }
 
         /// <summary>
         /// 设置是否同步执行
@@ -284,7 +284,7 @@ namespace XMLPluginBehaviac
         /// 作用的对象id列表
         /// </summary>
         [DesignerStructAttribute("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 11, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public List<uint> unAffectObjIds { get; set; }
+        public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
     }
     /// <summary>
     /// Wrapper holding the sound id string for PlaySound_Param. It has the same layout as
@@ -299,7 +299,7 @@ namespace XMLPluginBehaviac
         /// 数值
         /// </summary>
         [DesignerStringAttribute("m_strValue", "m_strValue", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string m_strValue { get; set; }
+        public string m_strValue { get { return _m_strValue; } set { _m_strValue = value; } }
     }
     /// <summary>
     /// Parameter set for playing a sound a given number of times, with optional karaoke-style lyric
@@ -347,13 +347,13 @@ namespace XMLPluginBehaviac
         /// 声音id
         /// </summary>
         [DesignerStructAttribute("m_resSoundId", "m_resSoundId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public PlaySoundByTimes_ResId m_resSoundId { get; set; }
+        public PlaySoundByTimes_ResId m_resSoundId { get { return _m_resSoundId; } set { _m_resSoundId = value; } }
 
         /// <summary>
         /// 播放次数
         /// </summary>
         [DesignerIntegerAttribute("m_nTimes", "m_nTimes", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public int m_nTimes { get; set; }
+        public int m_nTimes { get { return _m_nTimes; } set { _m_nTimes = value; } }
 
         /// <summary>
         /// 渐大
@@ -389,13 +389,13 @@ namespace XMLPluginBehaviac
         /// KTV 歌字体颜色
         /// </summary>
         [DesignerStringAttribute("m_color", "m_color", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 7, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string m_color { get; set; }
+        public string m_color { get { return _m_color; } set { _m_color = value; } }
 
         /// <summary>
         /// KTV 歌词字体颜色2
         /// </summary>
         [DesignerStringAttribute("m_color2", "m_color2", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string m_color2 { get; set; }
+        public string m_color2 { get { return _m_color2; } set { _m_color2 = value; } }
 
         /// <summary>
         /// KTV 是否两行显示
@@ -407,25 +407,25 @@ namespace XMLPluginBehaviac
         /// 一行KTV歌词的位置
         /// </summary>
         [DesignerStructAttribute("m_pos1", "m_pos1", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 10, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public PlaySoundByTimes_Vector3 m_pos1 { get; set; }
+        public PlaySoundByTimes_Vector3 m_pos1 { get { return _m_pos1; } set { _m_pos1 = value; } }
 
         /// <summary>
         /// 多行KTV歌词的位置
         /// </summary>
         [DesignerStructAttribute("m_pos2", "m_pos2", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 11, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public PlaySoundByTimes_Vector3 m_pos2 { get; set; }
+        public PlaySoundByTimes_Vector3 m_pos2 { get { return _m_pos2; } set { _m_pos2 = value; } }
 
         /// <summary>
         /// 输入的文本信息
         /// </summary>
         [DesignerStringAttribute("m_input", "m_input", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 12, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string m_input { get; set; }
+        public string m_input { get { return _m_input; } set { _m_input = value; } }
 
         /// <summary>
         /// 播放音效名称
         /// </summary>
         [DesignerStringAttribute("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 13, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string strName { get; set; }
+        public string strName { get { return _strName; } set { _strName = value; } }
 
         /// <summary>
         /// 设置是否同步执行
@@ -449,7 +449,7 @@ namespace XMLPluginBehaviac
         /// 作用的对象id列表
         /// </summary>
         [DesignerStructAttribute("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 17, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public List<uint> unAffectObjIds { get; set; }
+        public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
     }
     /// <summary>
     /// Wrapper holding the sound id string for PlaySoundByTimes_Param.
@@ -463,7 +463,7 @@ namespace XMLPluginBehaviac
         /// 数值
         /// </summary>
         [DesignerStringAttribute("m_strValue", "m_strValue", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string m_strValue { get; set; }
+        public string m_strValue { get { return _m_strValue; } set { _m_strValue = value; } }
     }
     /// <summary>
     /// Three-float struct used for the lyric positions m_pos1 and m_pos2.
@@ -536,19 +536,19 @@ namespace XMLPluginBehaviac
         /// 录制的语音路径
         /// </summary>
         [DesignerStringAttribute("RecordAudioPath", "RecordAudioPath", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string RecordAudioPath { get; set; }
+        public string RecordAudioPath { get { return _RecordAudioPath; } set { _RecordAudioPath = value; } }
 
         /// <summary>
         /// 对话人
         /// </summary>
         [DesignerStringAttribute("m_name", "m_name", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string m_name { get; set; }
+        public string m_name { get { return _m_name; } set { _m_name = value; } }
 
         /// <summary>
         /// 录音语音
         /// </summary>
         [DesignerStringAttribute("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string strName { get; set; }
+        public string strName { get { return _strName; } set { _strName = value; } }
 
         /// <summary>
         /// 设置是否同步执行
@@ -572,7 +572,7 @@ namespace XMLPluginBehaviac
         /// 作用的对象id列表
         /// </summary>
         [DesignerStructAttribute("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public List<uint> unAffectObjIds { get; set; }
+        public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
     }
     /// <summary>
     /// Parameter set for rotating an object. Properties are numbered 0 to 13, and rotateAxis at 8
@@ -613,13 +613,13 @@ namespace XMLPluginBehaviac
         /// 转动角度
         /// </summary>
         [DesignerStructAttribute("m_vec3Rotation", "m_vec3Rotation", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public NewRotate_Vector3 m_vec3Rotation { get; set; }
+        public NewRotate_Vector3 m_vec3Rotation { get { return _m_vec3Rotation; } set { _m_vec3Rotation = value; } }
 
         /// <summary>
         /// 转动方向
         /// </summary>
         [DesignerStructAttribute("m_vec3RotationDirection", "m_vec3RotationDirection", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public NewRotate_Vector3 m_vec3RotationDirection { get; set; }
+        public NewRotate_Vector3 m_vec3RotationDirection { get { return _m_vec3RotationDirection; } set { _m_vec3RotationDirection = value; } }
 
         /// <summary>
         /// 速度
@@ -661,13 +661,13 @@ namespace XMLPluginBehaviac
         /// rotate axis
         /// </summary>
         [DesignerEnumAttribute("rotateAxis", "rotateAxis", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags, "")]
-        public NewRotate_RotateAxis rotateAxis { get; set; }
+        public NewRotate_RotateAxis rotateAxis { get { return _rotateAxis; } set { _rotateAxis = value; } }
 
         /// <summary>
         /// 对象名称
         /// </summary>
         [DesignerStringAttribute("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 9, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public string strName { get; set; }
+        public string strName { get { return _strName; } set { _strName = value; } }
 
         /// <summary>
         /// 设置是否同步执行
@@ -691,7 +691,7 @@ namespace XMLPluginBehaviac
         /// 作用的对象id列表
         /// </summary>
         [DesignerStructAttribute("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 13, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-        public List<uint> unAffectObjIds { get; set; }
+        public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
     }
     /// <summary>
     /// Three-float struct used by NewRotate_Param for both the rotation angle and the rotation

@@ -94,7 +94,7 @@ namespace XMLPluginBehaviac
 		/// single number. An empty list is a legal value.
 		/// </summary>
 		[Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 14, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-		public List<uint> unAffectObjIds { get; set; }
+		public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
 	};
 
 	/// <summary>
@@ -111,7 +111,7 @@ namespace XMLPluginBehaviac
 		/// this class sets no minimum count.
 		/// </summary>
 		[Behaviac.Design.Attributes.DesignerStruct("m_listFontInfo", "m_listFontInfo", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-		public List<Tagged_FontInfo> m_listFontInfo { get; set; }
+		public List<Tagged_FontInfo> m_listFontInfo { get { return _m_listFontInfo; } set { _m_listFontInfo = value; } }
 
 		private bool _isOutline;
 		[Behaviac.Design.Attributes.DesignerBoolean("isOutline", "isOutline", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
@@ -162,7 +162,7 @@ namespace XMLPluginBehaviac
 		/// and does not prevent duplicate entries.
 		/// </summary>
 		[Behaviac.Design.Attributes.DesignerStruct("m_recentUse", "m_recentUse", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 9, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-		public List<string> m_recentUse { get; set; }
+		public List<string> m_recentUse { get { return _m_recentUse; } set { _m_recentUse = value; } }
 
 		private string _fontGuid;
 		[Behaviac.Design.Attributes.DesignerString("fontGuid", "fontGuid", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 10, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
@@ -320,7 +320,7 @@ namespace XMLPluginBehaviac
 
 		private List<uint> _unAffectObjIds = new List<uint>();
 		[Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 7, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-		public List<uint> unAffectObjIds { get; set; }
+		public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
 	};
 
 	/// <summary>
@@ -380,7 +380,7 @@ namespace XMLPluginBehaviac
 
 		private List<uint> _unAffectObjIds = new List<uint>();
 		[Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 10, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-		public List<uint> unAffectObjIds { get; set; }
+		public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
 	};
 
 	/// <summary>
@@ -416,7 +416,7 @@ namespace XMLPluginBehaviac
 
 		private List<uint> _unAffectObjIds = new List<uint>();
 		[Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-		public List<uint> unAffectObjIds { get; set; }
+		public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
 	};
 
 	/// <summary>
@@ -443,7 +443,7 @@ namespace XMLPluginBehaviac
 
 		private List<uint> _unAffectObjIds = new List<uint>();
 		[Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-		public List<uint> unAffectObjIds { get; set; }
+		public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
 	};
 
 	/// <summary>
@@ -497,7 +497,7 @@ namespace XMLPluginBehaviac
 
 		private List<uint> _unAffectObjIds = new List<uint>();
 		[Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.Parameter, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
-		public List<uint> unAffectObjIds { get; set; }
+		public List<uint> unAffectObjIds { get { return _unAffectObjIds; } set { _unAffectObjIds = value; } }
 	};
 
 } // namespace XMLPluginBehaviac

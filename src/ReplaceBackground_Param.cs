@@ -24,7 +24,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerString("m_backgroundGuid", "m_backgroundGuid", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string m_backgroundGuid {
-            get; set;
+            get { return _m_backgroundGuid; } set { _m_backgroundGuid = value; }
         }
         /// <summary>
         /// A signed int, so negative counts are representable and are not rejected here.
@@ -46,14 +46,14 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerString("resName", "resName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string resName {
-            get; set;
+            get { return _resName; } set { _resName = value; }
         }
         /// <summary>
         /// The shared trailing block takes order indices 4 to 8.
         /// </summary>
         [DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName {
-            get; set;
+            get { return _strName; } set { _strName = value; }
         }
         [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn {

@@ -19,7 +19,7 @@ namespace XMLPluginBehaviac {
         }
         [DesignerStruct("eulerAngles", "eulerAngles", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public RotateShoot_Vector3 eulerAngles {
-            get; set;
+            get { return _eulerAngles; } set { _eulerAngles = value; }
         }
     }
 }

@@ -26,7 +26,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("m_vStartRotate", "m_vStartRotate", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public RotateShoot_EulerAnglesParam m_vStartRotate {
-            get; set;
+            get { return _m_vStartRotate; } set { _m_vStartRotate = value; }
         }
         /// <summary>
         /// Same nested type as the start orientation, so both ends of the rotation are edited with
@@ -34,7 +34,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("m_vEndRotate", "m_vEndRotate", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public RotateShoot_EulerAnglesParam m_vEndRotate {
-            get; set;
+            get { return _m_vEndRotate; } set { _m_vEndRotate = value; }
         }
         /// <summary>
         /// Stored as a float with no range check here, so zero or negative values reach whatever
@@ -54,7 +54,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName {
-            get; set;
+            get { return _strName; } set { _strName = value; }
         }
         [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn {

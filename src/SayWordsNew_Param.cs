@@ -28,11 +28,11 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("imageSize", "imageSize", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public SayWordsNew_Vector2 imageSize {
-            get; set;
+            get { return _imageSize; } set { _imageSize = value; }
         }
         [DesignerString("imagePath", "imagePath", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string imagePath {
-            get; set;
+            get { return _imagePath; } set { _imagePath = value; }
         }
         /// <summary>
         /// Each entry carries its own path, position, size and pivot, so several images can be
@@ -40,7 +40,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("listTextureInfo", "listTextureInfo", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<SayWordsNew_TextureInfo> listTextureInfo {
-            get; set;
+            get { return _listTextureInfo; } set { _listTextureInfo = value; }
         }
         /// <summary>
         /// A list of video entries kept separate from the textures, so each kind can be empty on
@@ -48,11 +48,11 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("listVideoInfo", "listVideoInfo", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<SayWordsNew_VideoInfo> listVideoInfo {
-            get; set;
+            get { return _listVideoInfo; } set { _listVideoInfo = value; }
         }
         [DesignerStruct("m_pos", "m_pos", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public SayWordsNew_Vector2 m_pos {
-            get; set;
+            get { return _m_pos; } set { _m_pos = value; }
         }
         /// <summary>
         /// The empty last argument passes no extra enum filter. The field initialiser names FADE as
@@ -82,14 +82,14 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("m_fontClass", "m_fontClass", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public SayWordsNew_FontClass m_fontClass {
-            get; set;
+            get { return _m_fontClass; } set { _m_fontClass = value; }
         }
         /// <summary>
         /// The shared trailing block takes order indices 9 to 13.
         /// </summary>
         [DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 9, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName {
-            get; set;
+            get { return _strName; } set { _strName = value; }
         }
         [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 10, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn {

@@ -17,7 +17,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerString("path", "path", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string path {
-            get; set;
+            get { return _path; } set { _path = value; }
         }
         /// <summary>
         /// Three components while size and pivot use two, so the position carries a depth value as
@@ -25,21 +25,21 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("position", "position", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public SayWordsNew_Vector3 position {
-            get; set;
+            get { return _position; } set { _position = value; }
         }
         /// <summary>
         /// A two-float size delta paired with the pivot that follows it.
         /// </summary>
         [DesignerStruct("sizeDelta", "sizeDelta", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public SayWordsNew_Vector2 sizeDelta {
-            get; set;
+            get { return _sizeDelta; } set { _sizeDelta = value; }
         }
         /// <summary>
         /// Two floats with no range check, so values outside any expected span are stored as given.
         /// </summary>
         [DesignerStruct("pivot", "pivot", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public SayWordsNew_Vector2 pivot {
-            get; set;
+            get { return _pivot; } set { _pivot = value; }
         }
     }
 }

@@ -21,7 +21,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("listActionId", "listActionId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<uint> listActionId {
-            get; set;
+            get { return _listActionId; } set { _listActionId = value; }
         }
         /// <summary>
         /// The shared trailing block starts at order 1 here because this class has only one
@@ -29,7 +29,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName {
-            get; set;
+            get { return _strName; } set { _strName = value; }
         }
         [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn {

@@ -46,14 +46,14 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerString("m_sAdvancedConfiguration", "m_sAdvancedConfiguration", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string m_sAdvancedConfiguration {
-            get; set;
+            get { return _m_sAdvancedConfiguration; } set { _m_sAdvancedConfiguration = value; }
         }
         /// <summary>
         /// The shared trailing block takes order indices 4 to 8.
         /// </summary>
         [DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName {
-            get; set;
+            get { return _strName; } set { _strName = value; }
         }
         [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn {

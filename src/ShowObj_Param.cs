@@ -42,7 +42,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerStruct("m_offset", "m_offset", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public ShowObj_Vector3 m_offset {
-            get; set;
+            get { return _m_offset; } set { _m_offset = value; }
         }
         /// <summary>
         /// The four flags from order 3 to 6 are independent booleans. Nothing here stops them from
@@ -77,7 +77,7 @@ namespace XMLPluginBehaviac {
         /// </summary>
         [DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName {
-            get; set;
+            get { return _strName; } set { _strName = value; }
         }
         [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 9, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn {

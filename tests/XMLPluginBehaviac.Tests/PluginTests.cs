@@ -128,8 +128,12 @@ namespace XMLPluginBehaviac.Tests
             foreach (var type in Structs)
             {
                 var properties = DesignerProperties(type).ToList();
+                var fresh = Activator.CreateInstance(type);
                 foreach (var p in properties)
                 {
+                    var field = type.GetField("_" + p.Name, BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (field != null && !Equals(field.GetValue(fresh), p.GetValue(fresh)))
+                        faults.Add(type.Name + "." + p.Name + " starts");
                     var t = p.PropertyType;
                     object value = t == typeof(string) ? "text" : t == typeof(bool) ? (object)true
                         : t.IsEnum ? Enum.ToObject(t, 1)
