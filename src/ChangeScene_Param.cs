@@ -6,7 +6,7 @@ namespace XMLPluginBehaviac
 	/// <summary>
 	/// Parameter block for a scene change, edited in the behaviour-tree designer. Each property's
 	/// attribute carries its display name, category, hidden display mode and a sort index; the
-	/// indices here run 2 to 7, after type and bEnableLoadScene in XMLPluginBehaviac.3.cs.
+	/// indices here run 2 to 7, after type and bEnableLoadScene in ChangeScene_to_Turn.cs.
 	/// </summary>
 	[Behaviac.Design.ClassDesc(true, false)]
 	public partial class ChangeScene_Param
