@@ -25,25 +25,25 @@ namespace XMLPluginBehaviac
         /// runs r=0, g=1, b=2, a=3. A new member needs the next free number, or two properties
         /// share a rank.
         /// </summary>
-        [DesignerFloat("r", "r", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("r", "r", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public float r
         {
             get;
             set;
         }
-        [DesignerFloat("g", "g", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("g", "g", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public float g
         {
             get;
             set;
         }
-        [DesignerFloat("b", "b", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("b", "b", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public float b
         {
             get;
             set;
         }
-        [DesignerFloat("a", "a", "Property", (DesignerProperty.DisplayMode)0, 3, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("a", "a", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags)]
         public float a
         {
             get;
@@ -85,13 +85,13 @@ namespace XMLPluginBehaviac
         /// A List property starts as null, not as an empty list. Code reading the parameter must
         /// handle both null and zero entries.
         /// </summary>
-        [DesignerStruct("listTextureInfo", "listTextureInfo", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("listTextureInfo", "listTextureInfo", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public List<Question_TextureInfo> listTextureInfo
         {
             get;
             set;
         }
-        [DesignerStruct("listVideoInfo", "listVideoInfo", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("listVideoInfo", "listVideoInfo", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public List<Question_VideoInfo> listVideoInfo
         {
             get;
@@ -101,13 +101,13 @@ namespace XMLPluginBehaviac
         /// The question text and the help text share one type, Question_FontClass, so each holds
         /// its own independent formatting settings.
         /// </summary>
-        [DesignerStruct("m_strWords", "m_strWords", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_strWords", "m_strWords", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_FontClass m_strWords
         {
             get;
             set;
         }
-        [DesignerStruct("m_HelpInfo", "m_HelpInfo", "Property", (DesignerProperty.DisplayMode)0, 3, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_HelpInfo", "m_HelpInfo", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_FontClass m_HelpInfo
         {
             get;
@@ -117,25 +117,25 @@ namespace XMLPluginBehaviac
         /// Path strings start as null, and nothing here checks their format or whether the file
         /// exists.
         /// </summary>
-        [DesignerString("imagePath", "imagePath", "Property", (DesignerProperty.DisplayMode)0, 4, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("imagePath", "imagePath", "Property", DesignerProperty.DisplayMode.NoDisplay, 4, DesignerProperty.DesignerFlags.NoFlags)]
         public string imagePath
         {
             get;
             set;
         }
-        [DesignerString("imageTimePath", "imageTimePath", "Property", (DesignerProperty.DisplayMode)0, 5, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("imageTimePath", "imageTimePath", "Property", DesignerProperty.DisplayMode.NoDisplay, 5, DesignerProperty.DesignerFlags.NoFlags)]
         public string imageTimePath
         {
             get;
             set;
         }
-        [DesignerString("imagehelpPath", "imagehelpPath", "Property", (DesignerProperty.DisplayMode)0, 6, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("imagehelpPath", "imagehelpPath", "Property", DesignerProperty.DisplayMode.NoDisplay, 6, DesignerProperty.DesignerFlags.NoFlags)]
         public string imagehelpPath
         {
             get;
             set;
         }
-        [DesignerString("soundPath", "soundPath", "Property", (DesignerProperty.DisplayMode)0, 7, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("soundPath", "soundPath", "Property", DesignerProperty.DisplayMode.NoDisplay, 7, DesignerProperty.DesignerFlags.NoFlags)]
         public string soundPath
         {
             get;
@@ -145,43 +145,43 @@ namespace XMLPluginBehaviac
         /// Size and position fields are class types, not structs, so each starts as null. Assigning
         /// one to another property shares the same instance, so editing one edits both.
         /// </summary>
-        [DesignerStruct("imageSize", "imageSize", "Property", (DesignerProperty.DisplayMode)0, 8, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("imageSize", "imageSize", "Property", DesignerProperty.DisplayMode.NoDisplay, 8, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 imageSize
         {
             get;
             set;
         }
-        [DesignerStruct("HelpImageSize", "HelpImageSize", "Property", (DesignerProperty.DisplayMode)0, 9, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("HelpImageSize", "HelpImageSize", "Property", DesignerProperty.DisplayMode.NoDisplay, 9, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 HelpImageSize
         {
             get;
             set;
         }
-        [DesignerStruct("m_pos", "m_pos", "Property", (DesignerProperty.DisplayMode)0, 10, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_pos", "m_pos", "Property", DesignerProperty.DisplayMode.NoDisplay, 10, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 m_pos
         {
             get;
             set;
         }
-        [DesignerStruct("m_Helppos", "m_Helppos", "Property", (DesignerProperty.DisplayMode)0, 11, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_Helppos", "m_Helppos", "Property", DesignerProperty.DisplayMode.NoDisplay, 11, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 m_Helppos
         {
             get;
             set;
         }
-        [DesignerStruct("m_AnswerTimepos", "m_AnswerTimepos", "Property", (DesignerProperty.DisplayMode)0, 12, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_AnswerTimepos", "m_AnswerTimepos", "Property", DesignerProperty.DisplayMode.NoDisplay, 12, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 m_AnswerTimepos
         {
             get;
             set;
         }
-        [DesignerBoolean("questionHelp", "questionHelp", "Property", (DesignerProperty.DisplayMode)0, 13, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("questionHelp", "questionHelp", "Property", DesignerProperty.DisplayMode.NoDisplay, 13, DesignerProperty.DesignerFlags.NoFlags)]
         public bool questionHelp
         {
             get;
             set;
         }
-        [DesignerBoolean("timelHide", "timelHide", "Property", (DesignerProperty.DisplayMode)0, 14, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("timelHide", "timelHide", "Property", DesignerProperty.DisplayMode.NoDisplay, 14, DesignerProperty.DesignerFlags.NoFlags)]
         public bool timelHide
         {
             get;
@@ -190,13 +190,13 @@ namespace XMLPluginBehaviac
         /// <summary>
         /// A float with no enforced lower bound, so zero or negative values are accepted here.
         /// </summary>
-        [DesignerFloat("showTime", "showTime", "Property", (DesignerProperty.DisplayMode)0, 15, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("showTime", "showTime", "Property", DesignerProperty.DisplayMode.NoDisplay, 15, DesignerProperty.DesignerFlags.NoFlags)]
         public float showTime
         {
             get;
             set;
         }
-        [DesignerBoolean("answerTime", "answerTime", "Property", (DesignerProperty.DisplayMode)0, 16, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("answerTime", "answerTime", "Property", DesignerProperty.DisplayMode.NoDisplay, 16, DesignerProperty.DesignerFlags.NoFlags)]
         public bool answerTime
         {
             get;
@@ -206,13 +206,13 @@ namespace XMLPluginBehaviac
         /// Element type is uint, so stored ids can never be negative. Duplicate ids are not
         /// rejected.
         /// </summary>
-        [DesignerStruct("listActionId", "listActionId", "Property", (DesignerProperty.DisplayMode)0, 17, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("listActionId", "listActionId", "Property", DesignerProperty.DisplayMode.NoDisplay, 17, DesignerProperty.DesignerFlags.NoFlags)]
         public List<uint> listActionId
         {
             get;
             set;
         }
-        [DesignerString("strName", "strName", "Property", (DesignerProperty.DisplayMode)0, 18, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("strName", "strName", "Property", DesignerProperty.DisplayMode.NoDisplay, 18, DesignerProperty.DesignerFlags.NoFlags)]
         public string strName
         {
             get;
@@ -222,7 +222,7 @@ namespace XMLPluginBehaviac
         /// These last four members, together with strName, appear with the same names, types and
         /// relative order in Rotate_Param, but at ranks 18 to 22 here and 9 to 13 there.
         /// </summary>
-        [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", (DesignerProperty.DisplayMode)0, 19, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", DesignerProperty.DisplayMode.NoDisplay, 19, DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn
         {
             get;
@@ -232,7 +232,7 @@ namespace XMLPluginBehaviac
         /// A uint property described with DesignerInteger. The type itself keeps the value at zero
         /// or above.
         /// </summary>
-        [DesignerInteger("unParamVersion", "unParamVersion", "Property", (DesignerProperty.DisplayMode)0, 20, (DesignerProperty.DesignerFlags)0)]
+        [DesignerInteger("unParamVersion", "unParamVersion", "Property", DesignerProperty.DisplayMode.NoDisplay, 20, DesignerProperty.DesignerFlags.NoFlags)]
         public uint unParamVersion
         {
             get;
@@ -242,13 +242,13 @@ namespace XMLPluginBehaviac
         /// A single id and a list of ids sit side by side. Nothing here ties one to the other or
         /// keeps them consistent.
         /// </summary>
-        [DesignerInteger("unAffectObjId", "unAffectObjId", "Property", (DesignerProperty.DisplayMode)0, 21, (DesignerProperty.DesignerFlags)0)]
+        [DesignerInteger("unAffectObjId", "unAffectObjId", "Property", DesignerProperty.DisplayMode.NoDisplay, 21, DesignerProperty.DesignerFlags.NoFlags)]
         public uint unAffectObjId
         {
             get;
             set;
         }
-        [DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", (DesignerProperty.DisplayMode)0, 22, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", DesignerProperty.DisplayMode.NoDisplay, 22, DesignerProperty.DesignerFlags.NoFlags)]
         public List<uint> unAffectObjIds
         {
             get;
@@ -271,25 +271,25 @@ namespace XMLPluginBehaviac
         private Question_Vector3 _position;
         private Question_Vector2 _sizeDelta;
         private Question_Vector2 _pivot;
-        [DesignerString("path", "path", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("path", "path", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public string path
         {
             get;
             set;
         }
-        [DesignerStruct("position", "position", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("position", "position", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector3 position
         {
             get;
             set;
         }
-        [DesignerStruct("sizeDelta", "sizeDelta", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("sizeDelta", "sizeDelta", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 sizeDelta
         {
             get;
             set;
         }
-        [DesignerStruct("pivot", "pivot", "Property", (DesignerProperty.DisplayMode)0, 3, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("pivot", "pivot", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 pivot
         {
             get;
@@ -307,19 +307,19 @@ namespace XMLPluginBehaviac
         private float _x;
         private float _y;
         private float _z;
-        [DesignerFloat("x", "x", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("x", "x", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public float x
         {
             get;
             set;
         }
-        [DesignerFloat("y", "y", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("y", "y", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public float y
         {
             get;
             set;
         }
-        [DesignerFloat("z", "z", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("z", "z", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public float z
         {
             get;
@@ -335,13 +335,13 @@ namespace XMLPluginBehaviac
     {
         private float _x;
         private float _y;
-        [DesignerFloat("x", "x", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("x", "x", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public float x
         {
             get;
             set;
         }
-        [DesignerFloat("y", "y", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("y", "y", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public float y
         {
             get;
@@ -356,25 +356,25 @@ namespace XMLPluginBehaviac
         private Question_Vector3 _position;
         private Question_Vector2 _sizeDelta;
         private Question_Vector2 _pivot;
-        [DesignerString("path", "path", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("path", "path", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public string path
         {
             get;
             set;
         }
-        [DesignerStruct("position", "position", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("position", "position", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector3 position
         {
             get;
             set;
         }
-        [DesignerStruct("sizeDelta", "sizeDelta", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("sizeDelta", "sizeDelta", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 sizeDelta
         {
             get;
             set;
         }
-        [DesignerStruct("pivot", "pivot", "Property", (DesignerProperty.DisplayMode)0, 3, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("pivot", "pivot", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Vector2 pivot
         {
             get;
@@ -403,31 +403,31 @@ namespace XMLPluginBehaviac
         private float _showtime;
         private List<string> _m_recentUse;
         private string _fontGuid;
-        [DesignerStruct("m_listFontInfo", "m_listFontInfo", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_listFontInfo", "m_listFontInfo", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public List<Question_FontInfo> m_listFontInfo
         {
             get;
             set;
         }
-        [DesignerBoolean("isOutline", "isOutline", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("isOutline", "isOutline", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public bool isOutline
         {
             get;
             set;
         }
-        [DesignerStruct("outlineColor", "outlineColor", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("outlineColor", "outlineColor", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Color outlineColor
         {
             get;
             set;
         }
-        [DesignerFloat("outlineWidth", "outlineWidth", "Property", (DesignerProperty.DisplayMode)0, 3, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("outlineWidth", "outlineWidth", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags)]
         public float outlineWidth
         {
             get;
             set;
         }
-        [DesignerStruct("fontColor", "fontColor", "Property", (DesignerProperty.DisplayMode)0, 4, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("fontColor", "fontColor", "Property", DesignerProperty.DisplayMode.NoDisplay, 4, DesignerProperty.DesignerFlags.NoFlags)]
         public Question_Color fontColor
         {
             get;
@@ -437,19 +437,19 @@ namespace XMLPluginBehaviac
         /// Enum properties start at the enum's zero value until set. The empty final argument is
         /// passed the same way for every enum here.
         /// </summary>
-        [DesignerEnum("aligntype", "aligntype", "Property", (DesignerProperty.DisplayMode)0, 5, (DesignerProperty.DesignerFlags)0, "")]
+        [DesignerEnum("aligntype", "aligntype", "Property", DesignerProperty.DisplayMode.NoDisplay, 5, DesignerProperty.DesignerFlags.NoFlags, "")]
         public Question_ALIGN aligntype
         {
             get;
             set;
         }
-        [DesignerEnum("ordertype", "ordertype", "Property", (DesignerProperty.DisplayMode)0, 6, (DesignerProperty.DesignerFlags)0, "")]
+        [DesignerEnum("ordertype", "ordertype", "Property", DesignerProperty.DisplayMode.NoDisplay, 6, DesignerProperty.DesignerFlags.NoFlags, "")]
         public Question_ORDER ordertype
         {
             get;
             set;
         }
-        [DesignerEnum("effecttype", "effecttype", "Property", (DesignerProperty.DisplayMode)0, 7, (DesignerProperty.DesignerFlags)0, "")]
+        [DesignerEnum("effecttype", "effecttype", "Property", DesignerProperty.DisplayMode.NoDisplay, 7, DesignerProperty.DesignerFlags.NoFlags, "")]
         public Question_EFFECT effecttype
         {
             get;
@@ -458,7 +458,7 @@ namespace XMLPluginBehaviac
         /// <summary>
         /// Kept separately from Question_Param.showTime. The two fields are not linked.
         /// </summary>
-        [DesignerFloat("showtime", "showtime", "Property", (DesignerProperty.DisplayMode)0, 8, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("showtime", "showtime", "Property", DesignerProperty.DisplayMode.NoDisplay, 8, DesignerProperty.DesignerFlags.NoFlags)]
         public float showtime
         {
             get;
@@ -467,13 +467,13 @@ namespace XMLPluginBehaviac
         /// <summary>
         /// A list of strings with no limit on length and no check for duplicates.
         /// </summary>
-        [DesignerStruct("m_recentUse", "m_recentUse", "Property", (DesignerProperty.DisplayMode)0, 9, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_recentUse", "m_recentUse", "Property", DesignerProperty.DisplayMode.NoDisplay, 9, DesignerProperty.DesignerFlags.NoFlags)]
         public List<string> m_recentUse
         {
             get;
             set;
         }
-        [DesignerString("fontGuid", "fontGuid", "Property", (DesignerProperty.DisplayMode)0, 10, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("fontGuid", "fontGuid", "Property", DesignerProperty.DisplayMode.NoDisplay, 10, DesignerProperty.DesignerFlags.NoFlags)]
         public string fontGuid
         {
             get;
@@ -507,55 +507,55 @@ namespace XMLPluginBehaviac
         private bool _IsItalic;
         private bool _IsFormula;
         private bool _IsExpression;
-        [DesignerString("Context", "Context", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("Context", "Context", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public string Context
         {
             get;
             set;
         }
-        [DesignerString("TextFont", "TextFont", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("TextFont", "TextFont", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public string TextFont
         {
             get;
             set;
         }
-        [DesignerInteger("FontSize", "FontSize", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerInteger("FontSize", "FontSize", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public int FontSize
         {
             get;
             set;
         }
-        [DesignerEnum("FontStyle", "FontStyle", "Property", (DesignerProperty.DisplayMode)0, 3, (DesignerProperty.DesignerFlags)0, "")]
+        [DesignerEnum("FontStyle", "FontStyle", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags, "")]
         public Question_FontStyle FontStyle
         {
             get;
             set;
         }
-        [DesignerString("FontColor", "FontColor", "Property", (DesignerProperty.DisplayMode)0, 4, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("FontColor", "FontColor", "Property", DesignerProperty.DisplayMode.NoDisplay, 4, DesignerProperty.DesignerFlags.NoFlags)]
         public string FontColor
         {
             get;
             set;
         }
-        [DesignerBoolean("IsBold", "IsBold", "Property", (DesignerProperty.DisplayMode)0, 5, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("IsBold", "IsBold", "Property", DesignerProperty.DisplayMode.NoDisplay, 5, DesignerProperty.DesignerFlags.NoFlags)]
         public bool IsBold
         {
             get;
             set;
         }
-        [DesignerBoolean("IsItalic", "IsItalic", "Property", (DesignerProperty.DisplayMode)0, 6, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("IsItalic", "IsItalic", "Property", DesignerProperty.DisplayMode.NoDisplay, 6, DesignerProperty.DesignerFlags.NoFlags)]
         public bool IsItalic
         {
             get;
             set;
         }
-        [DesignerBoolean("IsFormula", "IsFormula", "Property", (DesignerProperty.DisplayMode)0, 7, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("IsFormula", "IsFormula", "Property", DesignerProperty.DisplayMode.NoDisplay, 7, DesignerProperty.DesignerFlags.NoFlags)]
         public bool IsFormula
         {
             get;
             set;
         }
-        [DesignerBoolean("IsExpression", "IsExpression", "Property", (DesignerProperty.DisplayMode)0, 8, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("IsExpression", "IsExpression", "Property", DesignerProperty.DisplayMode.NoDisplay, 8, DesignerProperty.DesignerFlags.NoFlags)]
         public bool IsExpression
         {
             get;
@@ -573,25 +573,25 @@ namespace XMLPluginBehaviac
         private float _g;
         private float _b;
         private float _a;
-        [DesignerFloat("r", "r", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("r", "r", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public float r
         {
             get;
             set;
         }
-        [DesignerFloat("g", "g", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("g", "g", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public float g
         {
             get;
             set;
         }
-        [DesignerFloat("b", "b", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("b", "b", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public float b
         {
             get;
             set;
         }
-        [DesignerFloat("a", "a", "Property", (DesignerProperty.DisplayMode)0, 3, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("a", "a", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags)]
         public float a
         {
             get;
@@ -623,13 +623,13 @@ namespace XMLPluginBehaviac
         private uint _unParamVersion;
         private uint _unAffectObjId;
         private List<uint> _unAffectObjIds;
-        [DesignerStruct("m_vec3Rotation", "m_vec3Rotation", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_vec3Rotation", "m_vec3Rotation", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public Rotate_Vector3 m_vec3Rotation
         {
             get;
             set;
         }
-        [DesignerStruct("m_vec3RotationDirection", "m_vec3RotationDirection", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("m_vec3RotationDirection", "m_vec3RotationDirection", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public Rotate_Vector3 m_vec3RotationDirection
         {
             get;
@@ -639,13 +639,13 @@ namespace XMLPluginBehaviac
         /// Time and speed are separate floats, and nothing here derives one from the other. For
         /// example, m_fTime = 2 together with m_fSpeed = 90 is stored exactly as entered.
         /// </summary>
-        [DesignerFloat("m_fTime", "m_fTime", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("m_fTime", "m_fTime", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public float m_fTime
         {
             get;
             set;
         }
-        [DesignerFloat("m_fSpeed", "m_fSpeed", "Property", (DesignerProperty.DisplayMode)0, 3, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("m_fSpeed", "m_fSpeed", "Property", DesignerProperty.DisplayMode.NoDisplay, 3, DesignerProperty.DesignerFlags.NoFlags)]
         public float m_fSpeed
         {
             get;
@@ -655,25 +655,25 @@ namespace XMLPluginBehaviac
         /// These four flags can all be true at once, since nothing here makes them mutually
         /// exclusive.
         /// </summary>
-        [DesignerBoolean("m_isCustom", "m_isCustom", "Property", (DesignerProperty.DisplayMode)0, 4, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("m_isCustom", "m_isCustom", "Property", DesignerProperty.DisplayMode.NoDisplay, 4, DesignerProperty.DesignerFlags.NoFlags)]
         public bool m_isCustom
         {
             get;
             set;
         }
-        [DesignerBoolean("m_isReverse", "m_isReverse", "Property", (DesignerProperty.DisplayMode)0, 5, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("m_isReverse", "m_isReverse", "Property", DesignerProperty.DisplayMode.NoDisplay, 5, DesignerProperty.DesignerFlags.NoFlags)]
         public bool m_isReverse
         {
             get;
             set;
         }
-        [DesignerBoolean("m_isAlways", "m_isAlways", "Property", (DesignerProperty.DisplayMode)0, 6, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("m_isAlways", "m_isAlways", "Property", DesignerProperty.DisplayMode.NoDisplay, 6, DesignerProperty.DesignerFlags.NoFlags)]
         public bool m_isAlways
         {
             get;
             set;
         }
-        [DesignerBoolean("m_isStop", "m_isStop", "Property", (DesignerProperty.DisplayMode)0, 7, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("m_isStop", "m_isStop", "Property", DesignerProperty.DisplayMode.NoDisplay, 7, DesignerProperty.DesignerFlags.NoFlags)]
         public bool m_isStop
         {
             get;
@@ -682,37 +682,37 @@ namespace XMLPluginBehaviac
         /// <summary>
         /// Starts at the zero value of Rotate_RotateAxis until set.
         /// </summary>
-        [DesignerEnum("rotateAxis", "rotateAxis", "Property", (DesignerProperty.DisplayMode)0, 8, (DesignerProperty.DesignerFlags)0, "")]
+        [DesignerEnum("rotateAxis", "rotateAxis", "Property", DesignerProperty.DisplayMode.NoDisplay, 8, DesignerProperty.DesignerFlags.NoFlags, "")]
         public Rotate_RotateAxis rotateAxis
         {
             get;
             set;
         }
-        [DesignerString("strName", "strName", "Property", (DesignerProperty.DisplayMode)0, 9, (DesignerProperty.DesignerFlags)0)]
+        [DesignerString("strName", "strName", "Property", DesignerProperty.DisplayMode.NoDisplay, 9, DesignerProperty.DesignerFlags.NoFlags)]
         public string strName
         {
             get;
             set;
         }
-        [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", (DesignerProperty.DisplayMode)0, 10, (DesignerProperty.DesignerFlags)0)]
+        [DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", DesignerProperty.DisplayMode.NoDisplay, 10, DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn
         {
             get;
             set;
         }
-        [DesignerInteger("unParamVersion", "unParamVersion", "Property", (DesignerProperty.DisplayMode)0, 11, (DesignerProperty.DesignerFlags)0)]
+        [DesignerInteger("unParamVersion", "unParamVersion", "Property", DesignerProperty.DisplayMode.NoDisplay, 11, DesignerProperty.DesignerFlags.NoFlags)]
         public uint unParamVersion
         {
             get;
             set;
         }
-        [DesignerInteger("unAffectObjId", "unAffectObjId", "Property", (DesignerProperty.DisplayMode)0, 12, (DesignerProperty.DesignerFlags)0)]
+        [DesignerInteger("unAffectObjId", "unAffectObjId", "Property", DesignerProperty.DisplayMode.NoDisplay, 12, DesignerProperty.DesignerFlags.NoFlags)]
         public uint unAffectObjId
         {
             get;
             set;
         }
-        [DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", (DesignerProperty.DisplayMode)0, 13, (DesignerProperty.DesignerFlags)0)]
+        [DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", DesignerProperty.DisplayMode.NoDisplay, 13, DesignerProperty.DesignerFlags.NoFlags)]
         public List<uint> unAffectObjIds
         {
             get;
@@ -730,19 +730,19 @@ namespace XMLPluginBehaviac
         private float _x;
         private float _y;
         private float _z;
-        [DesignerFloat("x", "x", "Property", (DesignerProperty.DisplayMode)0, 0, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("x", "x", "Property", DesignerProperty.DisplayMode.NoDisplay, 0, DesignerProperty.DesignerFlags.NoFlags)]
         public float x
         {
             get;
             set;
         }
-        [DesignerFloat("y", "y", "Property", (DesignerProperty.DisplayMode)0, 1, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("y", "y", "Property", DesignerProperty.DisplayMode.NoDisplay, 1, DesignerProperty.DesignerFlags.NoFlags)]
         public float y
         {
             get;
             set;
         }
-        [DesignerFloat("z", "z", "Property", (DesignerProperty.DisplayMode)0, 2, (DesignerProperty.DesignerFlags)0)]
+        [DesignerFloat("z", "z", "Property", DesignerProperty.DisplayMode.NoDisplay, 2, DesignerProperty.DesignerFlags.NoFlags)]
         public float z
         {
             get;

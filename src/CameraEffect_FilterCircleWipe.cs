@@ -15,7 +15,7 @@ namespace XMLPluginBehaviac
         /// Defaults to 0, so an untouched wipe starts with zero size.
         /// </summary>
         private float _SizeValue=0;
-        [Behaviac.Design.Attributes.DesignerFloat("SizeValue", "SizeValue", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("SizeValue", "SizeValue", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float SizeValue
         {
             get
@@ -33,7 +33,7 @@ namespace XMLPluginBehaviac
         /// defaults to 0.
         /// </summary>
         private float _FeatherValue;
-        [Behaviac.Design.Attributes.DesignerFloat("FeatherValue", "FeatherValue", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 1, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("FeatherValue", "FeatherValue", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float FeatherValue
         {
             get
@@ -51,7 +51,7 @@ namespace XMLPluginBehaviac
         /// one point.
         /// </summary>
         private float _centerPosX=0;
-        [Behaviac.Design.Attributes.DesignerFloat("centerPosX", "centerPosX", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 2, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("centerPosX", "centerPosX", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float centerPosX
         {
             get
@@ -65,7 +65,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _centerPosY=0;
-        [Behaviac.Design.Attributes.DesignerFloat("centerPosY", "centerPosY", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 3, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("centerPosY", "centerPosY", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float centerPosY
         {
             get
@@ -82,7 +82,7 @@ namespace XMLPluginBehaviac
         /// False by default. It is a plain flag here; nothing in this type reacts to it.
         /// </summary>
         private bool _m_boIsAreaChange=false;
-        [Behaviac.Design.Attributes.DesignerBoolean("m_boIsAreaChange", "m_boIsAreaChange", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 4, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("m_boIsAreaChange", "m_boIsAreaChange", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool m_boIsAreaChange
         {
             get
@@ -100,7 +100,7 @@ namespace XMLPluginBehaviac
         /// fields is a float.
         /// </summary>
         private float _m_longHollowLastTime=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longHollowLastTime", "m_longHollowLastTime", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 5, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longHollowLastTime", "m_longHollowLastTime", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longHollowLastTime
         {
             get
@@ -118,7 +118,7 @@ namespace XMLPluginBehaviac
         /// one-for-one. Adding a field to one group without the others breaks that pairing.
         /// </summary>
         private float _m_longOriginalValues_SizeValue=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longOriginalValues_SizeValue", "m_longOriginalValues_SizeValue", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 6, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longOriginalValues_SizeValue", "m_longOriginalValues_SizeValue", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longOriginalValues_SizeValue
         {
             get
@@ -132,7 +132,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _m_longOriginalValues_centerPosX=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longOriginalValues_centerPosX", "m_longOriginalValues_centerPosX", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 7, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longOriginalValues_centerPosX", "m_longOriginalValues_centerPosX", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 7, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longOriginalValues_centerPosX
         {
             get
@@ -146,7 +146,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _m_longOriginalValues_centerPosY=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longOriginalValues_centerPosY", "m_longOriginalValues_centerPosY", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 8, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longOriginalValues_centerPosY", "m_longOriginalValues_centerPosY", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longOriginalValues_centerPosY
         {
             get
@@ -160,7 +160,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _m_longEndValues_SizeValue=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longEndValues_SizeValue", "m_longEndValues_SizeValue", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 9, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longEndValues_SizeValue", "m_longEndValues_SizeValue", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 9, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longEndValues_SizeValue
         {
             get
@@ -174,7 +174,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _m_longEndValues_centerPosX=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longEndValues_centerPosX", "m_longEndValues_centerPosX", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 10, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longEndValues_centerPosX", "m_longEndValues_centerPosX", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 10, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longEndValues_centerPosX
         {
             get
@@ -188,7 +188,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _m_longEndValues_centerPosY=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longEndValues_centerPosY", "m_longEndValues_centerPosY", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 11, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longEndValues_centerPosY", "m_longEndValues_centerPosY", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 11, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longEndValues_centerPosY
         {
             get
@@ -206,7 +206,7 @@ namespace XMLPluginBehaviac
         /// decimal input.
         /// </summary>
         private float _m_longOldStatus=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longOldStatus", "m_longOldStatus", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 12, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longOldStatus", "m_longOldStatus", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 12, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longOldStatus
         {
             get
@@ -220,7 +220,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _m_longCurrentChangeNub=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longCurrentChangeNub", "m_longCurrentChangeNub", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 13, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longCurrentChangeNub", "m_longCurrentChangeNub", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 13, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longCurrentChangeNub
         {
             get
@@ -234,7 +234,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _m_longChangeSpeed=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longChangeSpeed", "m_longChangeSpeed", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 14, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longChangeSpeed", "m_longChangeSpeed", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 14, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longChangeSpeed
         {
             get
@@ -248,7 +248,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _m_longIntensityChangeTime=0;
-        [Behaviac.Design.Attributes.DesignerFloat("m_longIntensityChangeTime", "m_longIntensityChangeTime", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 15, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_longIntensityChangeTime", "m_longIntensityChangeTime", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 15, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_longIntensityChangeTime
         {
             get
@@ -267,7 +267,7 @@ namespace XMLPluginBehaviac
         /// one, so readers must handle null.
         /// </summary>
         private CameraEffect_Action _m_pcOnWaitForChangeHandle=null;
-        [Behaviac.Design.Attributes.DesignerStruct("m_pcOnWaitForChangeHandle", "m_pcOnWaitForChangeHandle", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 16, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("m_pcOnWaitForChangeHandle", "m_pcOnWaitForChangeHandle", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 16, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public CameraEffect_Action m_pcOnWaitForChangeHandle
         {
             get

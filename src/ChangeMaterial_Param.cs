@@ -14,7 +14,7 @@ namespace XMLPluginBehaviac
         /// Unlike the shared unAffectObjId below, this ID is the first field of the type.
         /// </summary>
         private uint _objectID;
-        [Behaviac.Design.Attributes.DesignerInteger("objectID", "objectID", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("objectID", "objectID", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint objectID
         {
             get
@@ -31,7 +31,7 @@ namespace XMLPluginBehaviac
         /// The GUID is held as a string with no format check, and it is null by default.
         /// </summary>
         private string _matGuid;
-        [Behaviac.Design.Attributes.DesignerString("matGuid", "matGuid", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 1, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("matGuid", "matGuid", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string matGuid
         {
             get
@@ -45,7 +45,7 @@ namespace XMLPluginBehaviac
         }
 
         private string _matName;
-        [Behaviac.Design.Attributes.DesignerString("matName", "matName", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 2, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("matName", "matName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string matName
         {
             get
@@ -63,7 +63,7 @@ namespace XMLPluginBehaviac
         /// name, so code that handles both types cannot share one member name.
         /// </summary>
         private bool _changeForever;
-        [Behaviac.Design.Attributes.DesignerBoolean("changeForever", "changeForever", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 3, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("changeForever", "changeForever", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool changeForever
         {
             get
@@ -77,7 +77,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _durationTime;
-        [Behaviac.Design.Attributes.DesignerFloat("durationTime", "durationTime", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 4, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("durationTime", "durationTime", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float durationTime
         {
             get
@@ -91,7 +91,7 @@ namespace XMLPluginBehaviac
         }
 
         private string _strName;
-        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 5, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName
         {
             get
@@ -105,7 +105,7 @@ namespace XMLPluginBehaviac
         }
 
         private bool _bSyncGoOn;
-        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 6, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn
         {
             get
@@ -119,7 +119,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unParamVersion;
-        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 7, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 7, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unParamVersion
         {
             get
@@ -133,7 +133,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unAffectObjId;
-        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 8, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unAffectObjId
         {
             get
@@ -150,7 +150,7 @@ namespace XMLPluginBehaviac
         /// Null by default, like the other lists here.
         /// </summary>
         private System.Collections.Generic.List<uint> _unAffectObjIds;
-        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 9, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 9, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<uint> unAffectObjIds
         {
             get

@@ -15,7 +15,7 @@ namespace XMLPluginBehaviac
         /// skies.
         /// </summary>
         private string _currentSky;
-        [Behaviac.Design.Attributes.DesignerString("currentSky", "currentSky", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("currentSky", "currentSky", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string currentSky
         {
             get
@@ -32,7 +32,7 @@ namespace XMLPluginBehaviac
         /// Despite the plural name this is a float, not a count, so fractional values are accepted.
         /// </summary>
         private float _playTimes;
-        [Behaviac.Design.Attributes.DesignerFloat("playTimes", "playTimes", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 1, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("playTimes", "playTimes", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float playTimes
         {
             get
@@ -46,7 +46,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _weatherTimes;
-        [Behaviac.Design.Attributes.DesignerFloat("weatherTimes", "weatherTimes", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 2, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("weatherTimes", "weatherTimes", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float weatherTimes
         {
             get
@@ -63,7 +63,7 @@ namespace XMLPluginBehaviac
         /// The two slider values are unbounded floats. The attributes set no range.
         /// </summary>
         private float _skySlider;
-        [Behaviac.Design.Attributes.DesignerFloat("skySlider", "skySlider", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 3, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("skySlider", "skySlider", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float skySlider
         {
             get
@@ -77,7 +77,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _windSlider;
-        [Behaviac.Design.Attributes.DesignerFloat("windSlider", "windSlider", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 4, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("windSlider", "windSlider", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float windSlider
         {
             get
@@ -94,7 +94,7 @@ namespace XMLPluginBehaviac
         /// Held as a string. Nothing in this type relates it to the entries of weatherTypeStrength.
         /// </summary>
         private string _weatherType;
-        [Behaviac.Design.Attributes.DesignerString("weatherType", "weatherType", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 5, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("weatherType", "weatherType", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string weatherType
         {
             get
@@ -111,7 +111,7 @@ namespace XMLPluginBehaviac
         /// False by default.
         /// </summary>
         private bool _isLoop;
-        [Behaviac.Design.Attributes.DesignerBoolean("isLoop", "isLoop", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 6, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("isLoop", "isLoop", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool isLoop
         {
             get
@@ -128,7 +128,7 @@ namespace XMLPluginBehaviac
         /// A list of floats that starts null. Nothing in this type ties its length to weatherType.
         /// </summary>
         private System.Collections.Generic.List<float> _weatherTypeStrength;
-        [Behaviac.Design.Attributes.DesignerStruct("weatherTypeStrength", "weatherTypeStrength", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 7, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("weatherTypeStrength", "weatherTypeStrength", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 7, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<float> weatherTypeStrength
         {
             get
@@ -142,7 +142,7 @@ namespace XMLPluginBehaviac
         }
 
         private string _strName;
-        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 8, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 8, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName
         {
             get
@@ -156,7 +156,7 @@ namespace XMLPluginBehaviac
         }
 
         private bool _bSyncGoOn;
-        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 9, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 9, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn
         {
             get
@@ -170,7 +170,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unParamVersion;
-        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 10, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 10, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unParamVersion
         {
             get
@@ -184,7 +184,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unAffectObjId;
-        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 11, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 11, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unAffectObjId
         {
             get
@@ -201,7 +201,7 @@ namespace XMLPluginBehaviac
         /// The shared fields take indices 8 to 12 in this type.
         /// </summary>
         private System.Collections.Generic.List<uint> _unAffectObjIds;
-        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 12, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 12, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<uint> unAffectObjIds
         {
             get

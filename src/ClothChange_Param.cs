@@ -14,7 +14,7 @@ namespace XMLPluginBehaviac
         /// No initializer, so this is null until it is edited.
         /// </summary>
         private string _m_ClothChange;
-        [Behaviac.Design.Attributes.DesignerString("m_ClothChange", "m_ClothChange", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("m_ClothChange", "m_ClothChange", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string m_ClothChange
         {
             get
@@ -32,7 +32,7 @@ namespace XMLPluginBehaviac
         /// changes the name the designer uses.
         /// </summary>
         private bool _m_isForverChange = false;
-        [Behaviac.Design.Attributes.DesignerBoolean("m_isForverChange", "m_isForverChange", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 1, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("m_isForverChange", "m_isForverChange", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool m_isForverChange
         {
             get
@@ -49,7 +49,7 @@ namespace XMLPluginBehaviac
         /// A float with a default of 0.0. Nothing here ties it to m_isForverChange.
         /// </summary>
         private float _m_duration = 0.0f;
-        [Behaviac.Design.Attributes.DesignerFloat("m_duration", "m_duration", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 2, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("m_duration", "m_duration", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float m_duration
         {
             get
@@ -63,7 +63,7 @@ namespace XMLPluginBehaviac
         }
 
         private string _strName;
-        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 3, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName
         {
             get
@@ -77,7 +77,7 @@ namespace XMLPluginBehaviac
         }
 
         private bool _bSyncGoOn;
-        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 4, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn
         {
             get
@@ -94,7 +94,7 @@ namespace XMLPluginBehaviac
         /// The uint type means negative values cannot be stored; the default is 0.
         /// </summary>
         private uint _unParamVersion;
-        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 5, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unParamVersion
         {
             get
@@ -108,7 +108,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unAffectObjId;
-        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 6, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unAffectObjId
         {
             get
@@ -126,7 +126,7 @@ namespace XMLPluginBehaviac
         /// iterating.
         /// </summary>
         private System.Collections.Generic.List<uint> _unAffectObjIds;
-        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 7, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 7, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<uint> unAffectObjIds
         {
             get

@@ -14,7 +14,7 @@ namespace XMLPluginBehaviac
         /// The scene object ID is a string here, while the unAffectObjId ID below is a uint.
         /// </summary>
         private string _scneObjID;
-        [Behaviac.Design.Attributes.DesignerString("scneObjID", "scneObjID", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("scneObjID", "scneObjID", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string scneObjID
         {
             get
@@ -31,7 +31,7 @@ namespace XMLPluginBehaviac
         /// The shared fields take indices 1 to 5 in this type.
         /// </summary>
         private string _strName;
-        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 1, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName
         {
             get
@@ -45,7 +45,7 @@ namespace XMLPluginBehaviac
         }
 
         private bool _bSyncGoOn;
-        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 2, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn
         {
             get
@@ -59,7 +59,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unParamVersion;
-        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 3, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unParamVersion
         {
             get
@@ -73,7 +73,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unAffectObjId;
-        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 4, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unAffectObjId
         {
             get
@@ -90,7 +90,7 @@ namespace XMLPluginBehaviac
         /// Null until it is assigned; an empty list and null are different states.
         /// </summary>
         private System.Collections.Generic.List<uint> _unAffectObjIds;
-        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 5, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<uint> unAffectObjIds
         {
             get

@@ -14,7 +14,7 @@ namespace XMLPluginBehaviac
         /// DelSoundNew_Param.
         /// </summary>
         private uint _unAffectObjId;
-        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unAffectObjId
         {
             get
@@ -28,7 +28,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unActionId;
-        [Behaviac.Design.Attributes.DesignerInteger("unActionId", "unActionId", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 1, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unActionId", "unActionId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unActionId
         {
             get
@@ -46,7 +46,7 @@ namespace XMLPluginBehaviac
         /// m_strValue can be read.
         /// </summary>
         private DelSoundNew_ResId _m_resSoundId;
-        [Behaviac.Design.Attributes.DesignerStruct("m_resSoundId", "m_resSoundId", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 2, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("m_resSoundId", "m_resSoundId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public DelSoundNew_ResId m_resSoundId
         {
             get
@@ -60,7 +60,7 @@ namespace XMLPluginBehaviac
         }
 
         private bool _bSelfSound;
-        [Behaviac.Design.Attributes.DesignerBoolean("bSelfSound", "bSelfSound", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 3, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("bSelfSound", "bSelfSound", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSelfSound
         {
             get
@@ -74,7 +74,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _fBeginTime;
-        [Behaviac.Design.Attributes.DesignerFloat("fBeginTime", "fBeginTime", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 4, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("fBeginTime", "fBeginTime", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float fBeginTime
         {
             get
@@ -91,7 +91,7 @@ namespace XMLPluginBehaviac
         /// False by default.
         /// </summary>
         private bool _bDelSound;
-        [Behaviac.Design.Attributes.DesignerBoolean("bDelSound", "bDelSound", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 5, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("bDelSound", "bDelSound", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bDelSound
         {
             get
@@ -105,7 +105,7 @@ namespace XMLPluginBehaviac
         }
 
         private float _temp;
-        [Behaviac.Design.Attributes.DesignerFloat("temp", "temp", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 6, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("temp", "temp", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float temp
         {
             get

@@ -10,7 +10,7 @@ namespace XMLPluginBehaviac
     public class DelSoundNew_HandleData
     {
         private uint _unHandle;
-        [Behaviac.Design.Attributes.DesignerInteger("unHandle", "unHandle", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unHandle", "unHandle", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unHandle
         {
             get
@@ -28,7 +28,7 @@ namespace XMLPluginBehaviac
         /// each handle entry separately.
         /// </summary>
         private bool _bSelfSound;
-        [Behaviac.Design.Attributes.DesignerBoolean("bSelfSound", "bSelfSound", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 1, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("bSelfSound", "bSelfSound", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSelfSound
         {
             get

@@ -15,7 +15,7 @@ namespace XMLPluginBehaviac
         /// DelSoundNew_DelSoundNewData.
         /// </summary>
         private System.Collections.Generic.List<DelSoundNew_DelSoundNewData> _m_listDelSoundNewData;
-        [Behaviac.Design.Attributes.DesignerStruct("m_listDelSoundNewData", "m_listDelSoundNewData", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("m_listDelSoundNewData", "m_listDelSoundNewData", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<DelSoundNew_DelSoundNewData> m_listDelSoundNewData
         {
             get
@@ -33,7 +33,7 @@ namespace XMLPluginBehaviac
         /// m_listDelSoundNewData.
         /// </summary>
         private System.Collections.Generic.List<DelSoundNew_HandleData> _m_listHandleData;
-        [Behaviac.Design.Attributes.DesignerStruct("m_listHandleData", "m_listHandleData", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 1, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("m_listHandleData", "m_listHandleData", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 1, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<DelSoundNew_HandleData> m_listHandleData
         {
             get
@@ -50,7 +50,7 @@ namespace XMLPluginBehaviac
         /// A float with no initializer, so it defaults to 0.
         /// </summary>
         private float _Temp;
-        [Behaviac.Design.Attributes.DesignerFloat("Temp", "Temp", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 2, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerFloat("Temp", "Temp", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 2, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public float Temp
         {
             get
@@ -64,7 +64,7 @@ namespace XMLPluginBehaviac
         }
 
         private string _strName;
-        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 3, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("strName", "strName", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 3, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string strName
         {
             get
@@ -78,7 +78,7 @@ namespace XMLPluginBehaviac
         }
 
         private bool _bSyncGoOn;
-        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 4, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerBoolean("bSyncGoOn", "bSyncGoOn", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 4, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public bool bSyncGoOn
         {
             get
@@ -92,7 +92,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unParamVersion;
-        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 5, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unParamVersion", "unParamVersion", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 5, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unParamVersion
         {
             get
@@ -106,7 +106,7 @@ namespace XMLPluginBehaviac
         }
 
         private uint _unAffectObjId;
-        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 6, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerInteger("unAffectObjId", "unAffectObjId", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 6, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public uint unAffectObjId
         {
             get
@@ -120,7 +120,7 @@ namespace XMLPluginBehaviac
         }
 
         private System.Collections.Generic.List<uint> _unAffectObjIds;
-        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 7, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerStruct("unAffectObjIds", "unAffectObjIds", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 7, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public System.Collections.Generic.List<uint> unAffectObjIds
         {
             get

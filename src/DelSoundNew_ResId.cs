@@ -13,7 +13,7 @@ namespace XMLPluginBehaviac
         /// Null by default.
         /// </summary>
         private string _m_strValue;
-        [Behaviac.Design.Attributes.DesignerString("m_strValue", "m_strValue", "Property", (Behaviac.Design.Attributes.DesignerProperty.DisplayMode)0, 0, (Behaviac.Design.Attributes.DesignerProperty.DesignerFlags)0)]
+        [Behaviac.Design.Attributes.DesignerString("m_strValue", "m_strValue", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]
         public string m_strValue
         {
             get
