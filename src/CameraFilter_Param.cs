@@ -24,10 +24,9 @@ namespace XMLPluginBehaviac
 		private string _Filter = @"";
 
 		/// <summary>
-		/// Casting 0 gives the enum's zero value as the default, whether or not a named member is
-		/// defined for it.
+		/// Starts at the enum's zero member, Dynamic.
 		/// </summary>
-		private CameraFilter_EffectType _EffectType = (CameraFilter_EffectType)0;
+		private CameraFilter_EffectType _EffectType = CameraFilter_EffectType.Dynamic;
 
 		private string _EffectShowType = @"";
 
@@ -63,7 +62,7 @@ namespace XMLPluginBehaviac
 
 		private float _ValueSilder_5 = 0;
 
-		private CameraFilter_EffectLevel_Filter _EffectLevel = (CameraFilter_EffectLevel_Filter)0;
+		private CameraFilter_EffectLevel_Filter _EffectLevel = CameraFilter_EffectLevel_Filter.Slight;
 
 		private bool _isLoop = false;
 

@@ -9,13 +9,13 @@ namespace XMLPluginBehaviac {
     [Behaviac.Design.ClassDescAttribute(true, false)]
     public class ReplaceBackground_Param {
         private string _m_backgroundGuid = "";
-        private int _m_playTimes = (int)(0);
-        private int _resType = (int)(0);
+        private int _m_playTimes = 0;
+        private int _resType = 0;
         private string _resName = "";
         private string _strName = "";
         private bool _bSyncGoOn = false;
-        private uint _unParamVersion = (uint)(0);
-        private uint _unAffectObjId = (uint)(0);
+        private uint _unParamVersion = 0;
+        private uint _unAffectObjId = 0;
         private System.Collections.Generic.List<uint> _unAffectObjIds = null;
         
         /// <summary>

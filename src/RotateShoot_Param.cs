@@ -11,12 +11,12 @@ namespace XMLPluginBehaviac {
     public class RotateShoot_Param {
         private RotateShoot_EulerAnglesParam _m_vStartRotate = new RotateShoot_EulerAnglesParam();
         private RotateShoot_EulerAnglesParam _m_vEndRotate = new RotateShoot_EulerAnglesParam();
-        private float _m_fRotateSpeed = (float)(0.00);
+        private float _m_fRotateSpeed = 0;
         private bool _m_bReverseRotation = false;
         private string _strName = "";
         private bool _bSyncGoOn = false;
-        private uint _unParamVersion = (uint)(0);
-        private uint _unAffectObjId = (uint)(0);
+        private uint _unParamVersion = 0;
+        private uint _unAffectObjId = 0;
         private System.Collections.Generic.List<uint> _unAffectObjIds = null;
         
         /// <summary>

@@ -15,12 +15,12 @@ namespace XMLPluginBehaviac {
         private SayWordsNew_Vector2 _m_pos = new SayWordsNew_Vector2();
         private SayWordsNew_EFFECT _m_enEffectType = SayWordsNew_EFFECT.FADE;
         private bool _m_bShowForever = false;
-        private float _m_fShowTime = (float)(0);
+        private float _m_fShowTime = 0;
         private SayWordsNew_FontClass _m_fontClass = new SayWordsNew_FontClass();
         private string _strName = "";
         private bool _bSyncGoOn = false;
-        private uint _unParamVersion = (uint)(0);
-        private uint _unAffectObjId = (uint)(0);
+        private uint _unParamVersion = 0;
+        private uint _unAffectObjId = 0;
         private System.Collections.Generic.List<uint> _unAffectObjIds = null;
         
         /// <summary>

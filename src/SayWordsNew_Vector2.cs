@@ -6,8 +6,8 @@ namespace XMLPluginBehaviac {
     /// </summary>
     [Behaviac.Design.ClassDescAttribute(true, false)]
     public class SayWordsNew_Vector2 {
-        private float _x = (float)(0);
-        private float _y = (float)(0);
+        private float _x = 0;
+        private float _y = 0;
         
         /// <summary>
         /// The x component is ordered first and y second.

@@ -9,13 +9,13 @@ namespace XMLPluginBehaviac {
     [Behaviac.Design.ClassDescAttribute(true, false)]
     public class ShowModel_Param {
         private ShowModel_ObserveType _m_eType = ShowModel_ObserveType.In360;
-        private float _m_fObserveTime = (float)(0);
+        private float _m_fObserveTime = 0;
         private bool _m_bLoop = false;
         private string _m_sAdvancedConfiguration = "";
         private string _strName = "";
         private bool _bSyncGoOn = false;
-        private uint _unParamVersion = (uint)(0);
-        private uint _unAffectObjId = (uint)(0);
+        private uint _unParamVersion = 0;
+        private uint _unAffectObjId = 0;
         private System.Collections.Generic.List<uint> _unAffectObjIds = null;
         
         /// <summary>

@@ -11,18 +11,18 @@ namespace XMLPluginBehaviac {
         /// <summary>
         /// No lower bound is enforced, so zero or negative distances are stored as given.
         /// </summary>
-        private float _m_fDistance = (float)(0);
-        private float _m_fTime = (float)(0);
+        private float _m_fDistance = 0;
+        private float _m_fTime = 0;
         private ShowObj_Vector3 _m_offset = new ShowObj_Vector3();
         private bool _m_bChange = false;
         private bool _m_bIsShortDis = false;
         private bool _m_bIsHorizRotate = false;
         private bool _m_bIsObjMove = false;
-        private float _m_fTimeMove = (float)(0);
+        private float _m_fTimeMove = 0;
         private string _strName = "";
         private bool _bSyncGoOn = false;
-        private uint _unParamVersion = (uint)(0);
-        private uint _unAffectObjId = (uint)(0);
+        private uint _unParamVersion = 0;
+        private uint _unAffectObjId = 0;
         private System.Collections.Generic.List<uint> _unAffectObjIds = null;
         
         [DesignerFloat("m_fDistance", "m_fDistance", "Property", Behaviac.Design.Attributes.DesignerProperty.DisplayMode.NoDisplay, 0, Behaviac.Design.Attributes.DesignerProperty.DesignerFlags.NoFlags)]

@@ -7,9 +7,9 @@ namespace XMLPluginBehaviac {
     /// </summary>
     [Behaviac.Design.ClassDescAttribute(true, false)]
     public class ShowObj_Vector3 {
-        private float _x = (float)(0);
-        private float _y = (float)(0);
-        private float _z = (float)(0);
+        private float _x = 0;
+        private float _y = 0;
+        private float _z = 0;
         
         /// <summary>
         /// Order indices 0, 1 and 2 keep the components displayed as x, y, z.

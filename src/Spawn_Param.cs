@@ -11,8 +11,8 @@ namespace XMLPluginBehaviac {
         private System.Collections.Generic.List<uint> _listActionId = new System.Collections.Generic.List<uint>();
         private string _strName = "";
         private bool _bSyncGoOn = false;
-        private uint _unParamVersion = (uint)(0);
-        private uint _unAffectObjId = (uint)(0);
+        private uint _unParamVersion = 0;
+        private uint _unAffectObjId = 0;
         private System.Collections.Generic.List<uint> _unAffectObjIds = null;
         
         /// <summary>
